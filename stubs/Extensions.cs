@@ -91,13 +91,21 @@ namespace Google.ProtocolBuffers {
       return ThisBuilder;
     }
 
+    /// <summary>An extension that both messages hold is merged, as a nested message is.</summary>
     protected void MergeExtensionFields(TMessage other) {
       foreach (KeyValuePair<int, IMessageLite> pair in other.extensions) {
-        MessageBeingBuilt.extensions[pair.Key] = pair.Value;
+        IBuilderLite builder = pair.Value.WeakCreateBuilderForType();
+        MergeExtension(pair.Key, builder);
+        MessageBeingBuilt.extensions[pair.Key] = builder.WeakMergeFrom(pair.Value).WeakBuildParsed();
       }
     }
 
-    /// <summary>Reads an extension that the registry holds for this message; skips any other field.</summary>
+    private void MergeExtension(int number, IBuilderLite builder) {
+      IMessageLite existing;
+      if (MessageBeingBuilt.extensions.TryGetValue(number, out existing)) builder.WeakMergeFrom(existing);
+    }
+
+    /// <summary>Reads an extension that the registry holds for this message, into any value it already has; skips any other field.</summary>
     protected override void ParseUnknownField(ICodedInputStream input, ExtensionRegistry extensionRegistry, uint tag, string fieldName) {
       int number = global::Google.Protobuf.WireFormat.GetTagFieldNumber(tag);
       IMessageLite defaultValue = extensionRegistry == null ? null : extensionRegistry.Find(typeof(TMessage), number);
@@ -106,6 +114,7 @@ namespace Google.ProtocolBuffers {
         return;
       }
       IBuilderLite builder = defaultValue.WeakCreateBuilderForType();
+      MergeExtension(number, builder);
       input.ReadMessage(builder, extensionRegistry);
       MessageBeingBuilt.extensions[number] = builder.WeakBuildParsed();
     }

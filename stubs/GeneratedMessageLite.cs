@@ -15,6 +15,7 @@ namespace Google.ProtocolBuffers {
 
   public interface IBuilderLite {
     IBuilderLite WeakMergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry);
+    IBuilderLite WeakMergeFrom(IMessageLite message);
     IMessageLite WeakBuildParsed();
   }
 
@@ -90,6 +91,10 @@ namespace Google.ProtocolBuffers {
 
     IBuilderLite IBuilderLite.WeakMergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry) {
       return MergeFrom(input, extensionRegistry);
+    }
+
+    IBuilderLite IBuilderLite.WeakMergeFrom(IMessageLite message) {
+      return MergeFrom(message);
     }
 
     IMessageLite IBuilderLite.WeakBuildParsed() {

@@ -1,3 +1,4 @@
+using System.Linq;
 using Google.ProtocolBuffers;
 using Xunit;
 
@@ -27,6 +28,13 @@ public class EnvelopeTests {
     Assert.Equal(2, read.GetExtension(MsgNquestObjectiveClearReq.Msg).QuestId);
     Assert.Equal(4, read.GetExtension(MsgHideNewShopItemReq.Msg).Seq);
     Assert.Equal(new[] { 5, 600 }, read.GetExtension(MsgHideNewShopItemReq.Msg).HideNewShopItemsList);
+
+    // The same request twice, read from two envelopes in a row or merged, keeps the fields of both.
+    entry more = entry.CreateBuilder().SetExtension(MsgHideNewShopItemReq.Msg, MsgHideNewShopItemReq.CreateBuilder().AddHideNewShopItems(7).Build()).Build();
+    foreach (entry twice in new[] { Parse(bytes.Concat(Wire.Write(more)).ToArray()), both.ToBuilder().MergeFrom(more).Build() }) {
+      Assert.Equal(4, twice.GetExtension(MsgHideNewShopItemReq.Msg).Seq);
+      Assert.Equal(new[] { 5, 600, 7 }, twice.GetExtension(MsgHideNewShopItemReq.Msg).HideNewShopItemsList);
+    }
   }
 
   [Fact]
