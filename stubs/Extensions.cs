@@ -94,15 +94,11 @@ namespace Google.ProtocolBuffers {
     /// <summary>An extension that both messages hold is merged, as a nested message is.</summary>
     protected void MergeExtensionFields(TMessage other) {
       foreach (KeyValuePair<int, IMessageLite> pair in other.extensions) {
-        IBuilderLite builder = pair.Value.WeakCreateBuilderForType();
-        MergeExtension(pair.Key, builder);
-        MessageBeingBuilt.extensions[pair.Key] = builder.WeakMergeFrom(pair.Value).WeakBuildParsed();
+        IMessageLite existing;
+        MessageBeingBuilt.extensions[pair.Key] = MessageBeingBuilt.extensions.TryGetValue(pair.Key, out existing)
+            ? existing.WeakCreateBuilderForType().WeakMergeFrom(existing).WeakMergeFrom(pair.Value).WeakBuildParsed()
+            : pair.Value;
       }
-    }
-
-    private void MergeExtension(int number, IBuilderLite builder) {
-      IMessageLite existing;
-      if (MessageBeingBuilt.extensions.TryGetValue(number, out existing)) builder.WeakMergeFrom(existing);
     }
 
     /// <summary>Reads an extension that the registry holds for this message, into any value it already has; skips any other field.</summary>
@@ -114,7 +110,8 @@ namespace Google.ProtocolBuffers {
         return;
       }
       IBuilderLite builder = defaultValue.WeakCreateBuilderForType();
-      MergeExtension(number, builder);
+      IMessageLite existing;
+      if (MessageBeingBuilt.extensions.TryGetValue(number, out existing)) builder.WeakMergeFrom(existing);
       input.ReadMessage(builder, extensionRegistry);
       MessageBeingBuilt.extensions[number] = builder.WeakBuildParsed();
     }
